@@ -1,5 +1,4 @@
 using CaomaoTool;
-using FirstFloor.ModernUI.Windows.Controls;
 using System;
 using System.Collections.Generic;
 using System.Windows;

@@ -2913,6 +2913,24 @@ namespace Midazo.MyService {
         
         [System.Runtime.Serialization.EnumMemberAttribute()]
         SparkPost = 3,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        Smtp = 4,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        SendCloud = 5,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        MidazoMta = 6,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        DirectMail = 7,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        BceSes = 8,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        VerifyMail = 9,
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]

@@ -1455,9 +1455,6 @@ namespace Midazo.MyService {
         private long SenderIDField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private string SenderNameField;
-        
-        [System.Runtime.Serialization.OptionalFieldAttribute()]
         private string SenderName_Field;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
@@ -1547,19 +1544,6 @@ namespace Midazo.MyService {
                 if ((this.SenderIDField.Equals(value) != true)) {
                     this.SenderIDField = value;
                     this.RaisePropertyChanged("SenderID");
-                }
-            }
-        }
-        
-        [System.Runtime.Serialization.DataMemberAttribute()]
-        public string SenderName {
-            get {
-                return this.SenderNameField;
-            }
-            set {
-                if ((object.ReferenceEquals(this.SenderNameField, value) != true)) {
-                    this.SenderNameField = value;
-                    this.RaisePropertyChanged("SenderName");
                 }
             }
         }

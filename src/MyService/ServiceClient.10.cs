@@ -1,6 +1,4 @@
 namespace Midazo.MyService {
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     public partial class ServiceClient : System.ServiceModel.ClientBase<IService>, IService {
         
         public void GetAllReciveBounceEmailAsync(object userState) {

@@ -4,8 +4,6 @@ namespace Midazo.MyService {
     using System.Diagnostics;
     using System.Collections.ObjectModel;
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [DebuggerStepThroughAttribute()]
     public partial class ServiceClient : System.ServiceModel.ClientBase<IService>, System.IDisposable, IService {
         
         private void OnGetSendCloudUserInfoCompleted(object state) {

@@ -3,8 +3,6 @@
 namespace Midazo.MyService {
     
     
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     public partial class ServiceClient : System.ServiceModel.ClientBase<IService>, IService {
         public void GetMailGunDomainListAsync(long senderID, object userState) {
             if ((this.onBeginGetMailGunDomainListDelegate == null)) {

@@ -2,8 +2,6 @@ namespace Midazo.MyService {
     using System.ServiceModel;
     
     
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     public partial class ServiceClient : System.ServiceModel.ClientBase<IService>, IService {
         
         public void TypeReciverTeamAsync(ReciverAddress reciverAddress, object userState) {

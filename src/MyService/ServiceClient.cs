@@ -8,7 +8,6 @@ using System.ComponentModel;
 using System.ServiceModel;
 using Midazo;
 using Midazo.Config;
-using FirstFloor.ModernUI.Presentation;
 
 namespace Midazo.MyService {
     public partial class ServiceClient : System.ServiceModel.ClientBase<Midazo.MyService.IService>, System.IDisposable, Midazo.MyService.IService {
