@@ -1863,6 +1863,9 @@ namespace Midazo.MyService {
         private System.Runtime.Serialization.ExtensionDataObject extensionDataField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string ApiKeyField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
         private string Ip_poolField;
         
         [global::System.ComponentModel.BrowsableAttribute(false)]
@@ -1872,6 +1875,19 @@ namespace Midazo.MyService {
             }
             set {
                 this.extensionDataField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string ApiKey {
+            get {
+                return this.ApiKeyField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.ApiKeyField, value) != true)) {
+                    this.ApiKeyField = value;
+                    this.RaisePropertyChanged("ApiKey");
+                }
             }
         }
         
@@ -2762,6 +2778,9 @@ namespace Midazo.MyService {
         [System.NonSerializedAttribute()]
         private System.Runtime.Serialization.ExtensionDataObject extensionDataField;
         
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string ApiKeyField;
+        
         [global::System.ComponentModel.BrowsableAttribute(false)]
         public System.Runtime.Serialization.ExtensionDataObject ExtensionData {
             get {
@@ -2769,6 +2788,19 @@ namespace Midazo.MyService {
             }
             set {
                 this.extensionDataField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string ApiKey {
+            get {
+                return this.ApiKeyField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.ApiKeyField, value) != true)) {
+                    this.ApiKeyField = value;
+                    this.RaisePropertyChanged("ApiKey");
+                }
             }
         }
         
