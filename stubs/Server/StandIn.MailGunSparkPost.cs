@@ -38,6 +38,14 @@ namespace Midazo.Server
             return new DomainInfo { Domain = ItemsOf<Domain1>(senderID).FirstOrDefault(d => d.Name == domain), MxList = new ObservableCollection<MxRecord>(), SendRecordList = new ObservableCollection<SendRecord>() };
         }
 
+        /// <summary>
+        /// No provider check: the stored domain is answered as it is.
+        /// </summary>
+        DomainInfo VerifyMailGunDomain(long senderID, string domain)
+        {
+            return GetMailGunDomain(senderID, domain);
+        }
+
         void DeleteMailGunDomain(long senderID, string domain)
         {
             RemoveItems<Domain1>(senderID, d => d.Name == domain);
