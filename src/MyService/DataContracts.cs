@@ -1353,6 +1353,9 @@ namespace Midazo.MyService {
         private int OperatorField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string TitleField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
         private string TxtContentField;
         
         [global::System.ComponentModel.BrowsableAttribute(false)]
@@ -1400,6 +1403,19 @@ namespace Midazo.MyService {
                 if ((this.OperatorField.Equals(value) != true)) {
                     this.OperatorField = value;
                     this.RaisePropertyChanged("Operator");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string Title {
+            get {
+                return this.TitleField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.TitleField, value) != true)) {
+                    this.TitleField = value;
+                    this.RaisePropertyChanged("Title");
                 }
             }
         }
