@@ -113,7 +113,7 @@ namespace Midazo.EmailTasks
             MyLocalConfig.AddKv(refrushScondKey, model.RefrushSecond);
         }
 
-        private void MyPage_PageChanged(MyPage sender, int pageIndex, int perPageCount)
+        private void MyPage_PageChanged(object sender, int pageIndex, int perPageCount)
         {
             refrushTask(pageIndex, perPageCount);
         }

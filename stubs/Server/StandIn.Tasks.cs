@@ -1,0 +1,54 @@
+// Part of the plain stand-in for the e-mail server (see Program.cs): the sending tasks.
+using System.Collections.ObjectModel;
+using System.Linq;
+using Midazo.MyService;
+
+namespace Midazo.Server
+{
+    public partial class StandInService
+    {
+        bool emailTaskOneByOne;
+
+        /// <summary>
+        /// The added tasks as views, one page at a time (pageIndex zero-based, as MyPage gives it),
+        /// with the total in totalCount. The stand-in sends nothing, so no task is ever over and
+        /// hasOver (the finished tasks) finds none.
+        /// </summary>
+        ObservableCollection<EmailTaskView> GetEmailTaskViewList(out int totalCount, bool hasOver, int pageIndex, int perPageCount)
+        {
+            var tasks = hasOver ? new EmailTask[0] : Store.All<EmailTask>().ToArray();
+            totalCount = tasks.Length;
+            return new ObservableCollection<EmailTaskView>(tasks.Skip(pageIndex * perPageCount).Take(perPageCount).Select(t => new EmailTaskView { EmailTask = t }));
+        }
+
+        void PauseEmailTask(int emailTaskID)
+        {
+            SetSending(emailTaskID, false);
+        }
+
+        void ContinueEmailTask(int emailTaskID)
+        {
+            SetSending(emailTaskID, true);
+        }
+
+        void SetSending(int emailTaskID, bool sending)
+        {
+            var task = Store.Find<EmailTask>(emailTaskID);
+            if (task != null)
+                task.Sending = sending;
+        }
+
+        /// <summary>
+        /// SendingTaskWindow reads the one-by-one setting back on every refresh.
+        /// </summary>
+        bool GetEmailTaskOneByOne()
+        {
+            return emailTaskOneByOne;
+        }
+
+        void SetEmailTaskOneByOne(bool isOneByeOne)
+        {
+            emailTaskOneByOne = isOneByeOne;
+        }
+    }
+}

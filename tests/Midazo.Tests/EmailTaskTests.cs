@@ -1,0 +1,54 @@
+using System.Linq;
+using Midazo.Config;
+using Midazo.MyService;
+using Xunit;
+
+namespace Midazo.Tests
+{
+    [Collection("server")]
+    public class EmailTaskTests
+    {
+        static EmailTaskView Listed(int id, out int total)
+        {
+            using (ServiceClient client = WcfClient.GetClient())
+                return client.GetEmailTaskViewList(out total, false, 0, 1000).SingleOrDefault(v => v.EmailTask.Id == id);
+        }
+
+        [Fact]
+        public void AddedTaskIsListedPausedContinuedAndDeleted()
+        {
+            int before;
+            Listed(0, out before);
+
+            // As AddEmailTaskWindow adds a new task (Id -1) for a sender.
+            var task = new EmailTask { Id = -1, EmailSenderID = 7007, SenderList = "news@tasks.example" };
+            task.Operator = AppParam.NowOperator.Id;
+            task.Sending = true;
+            using (ServiceClient client = WcfClient.GetClient())
+                task.Id = client.AddEmailTask(task);
+
+            int total;
+            using (ServiceClient client = WcfClient.GetClient())
+            {
+                // MyPage's page index is zero-based: the last of total tasks is alone on page total-1.
+                var page = client.GetEmailTaskViewList(out total, false, before, 1);
+                Assert.Equal(before + 1, total);
+                Assert.Equal(task.Id, page.Single().EmailTask.Id);
+                Assert.DoesNotContain(client.GetEmailTaskViewList(out total, true, 0, 50), v => v.EmailTask.Id == task.Id);
+            }
+            Assert.True(Listed(task.Id, out total).EmailTask.Sending);
+
+            using (ServiceClient client = WcfClient.GetClient())
+                client.PauseEmailTask(task.Id);
+            Assert.False(Listed(task.Id, out total).EmailTask.Sending);
+            using (ServiceClient client = WcfClient.GetClient())
+                client.ContinueEmailTask(task.Id);
+            Assert.True(Listed(task.Id, out total).EmailTask.Sending);
+
+            using (ServiceClient client = WcfClient.GetClient())
+                client.DeleteEmailTask(task.Id, AppParam.NowOperator.Id);
+            Assert.Null(Listed(task.Id, out total));
+            Assert.Equal(before, total);
+        }
+    }
+}
