@@ -57,5 +57,14 @@ namespace Midazo.Server
         {
             return new ObservableCollection<MtaReplyEmail>(Store.All<MtaReplyEmail>().Where(r => r.EmailSenderID == senderID));
         }
+    
+
+        /// <summary>
+        /// Unpaid: no code, and no phone number on record.
+        /// </summary>
+        PayOption GetPayOption()
+        {
+            return new PayOption { phone = "" };
+        }
     }
 }
