@@ -57,7 +57,6 @@ namespace Midazo.Server
         {
             return new ObservableCollection<MtaReplyEmail>(Store.All<MtaReplyEmail>().Where(r => r.EmailSenderID == senderID));
         }
-    
 
         /// <summary>
         /// Unpaid: no code, and no phone number on record.
