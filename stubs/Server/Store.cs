@@ -124,17 +124,23 @@ namespace Midazo.Server
             singles[t] = item;
         }
 
+        /// <summary>
+        /// The saved object of the type, else a new one holding the saved objects of its parts
+        /// and empty lists.
+        /// </summary>
         object Single(Type t)
         {
             object item;
             if (singles.TryGetValue(t, out item))
                 return item;
             item = Activator.CreateInstance(t);
-            foreach (var p in t.GetProperties().Where(p => IsData(p.PropertyType) && p.CanWrite))
+            foreach (var p in t.GetProperties().Where(p => p.CanWrite))
             {
                 object part;
-                if (singles.TryGetValue(p.PropertyType, out part))
+                if (IsData(p.PropertyType) && singles.TryGetValue(p.PropertyType, out part))
                     p.SetValue(item, part);
+                else if (typeof(IList).IsAssignableFrom(p.PropertyType) && !p.PropertyType.IsArray)
+                    p.SetValue(item, Activator.CreateInstance(p.PropertyType));
             }
             return item;
         }
