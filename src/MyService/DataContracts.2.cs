@@ -2443,6 +2443,12 @@ namespace Midazo.MyService {
         [System.NonSerializedAttribute()]
         private System.Runtime.Serialization.ExtensionDataObject extensionDataField;
         
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private int QuotaField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private int TodayUsedQuotaField;
+        
         [global::System.ComponentModel.BrowsableAttribute(false)]
         public System.Runtime.Serialization.ExtensionDataObject ExtensionData {
             get {
@@ -2450,6 +2456,32 @@ namespace Midazo.MyService {
             }
             set {
                 this.extensionDataField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public int Quota {
+            get {
+                return this.QuotaField;
+            }
+            set {
+                if ((this.QuotaField.Equals(value) != true)) {
+                    this.QuotaField = value;
+                    this.RaisePropertyChanged("Quota");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public int TodayUsedQuota {
+            get {
+                return this.TodayUsedQuotaField;
+            }
+            set {
+                if ((this.TodayUsedQuotaField.Equals(value) != true)) {
+                    this.TodayUsedQuotaField = value;
+                    this.RaisePropertyChanged("TodayUsedQuota");
+                }
             }
         }
         
@@ -2791,6 +2823,12 @@ namespace Midazo.MyService {
         [System.NonSerializedAttribute()]
         private System.Runtime.Serialization.ExtensionDataObject extensionDataField;
         
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string ApiKeyField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string ApiUserField;
+        
         [global::System.ComponentModel.BrowsableAttribute(false)]
         public System.Runtime.Serialization.ExtensionDataObject ExtensionData {
             get {
@@ -2798,6 +2836,32 @@ namespace Midazo.MyService {
             }
             set {
                 this.extensionDataField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string ApiKey {
+            get {
+                return this.ApiKeyField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.ApiKeyField, value) != true)) {
+                    this.ApiKeyField = value;
+                    this.RaisePropertyChanged("ApiKey");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string ApiUser {
+            get {
+                return this.ApiUserField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.ApiUserField, value) != true)) {
+                    this.ApiUserField = value;
+                    this.RaisePropertyChanged("ApiUser");
+                }
             }
         }
         

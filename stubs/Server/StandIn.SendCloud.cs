@@ -1,0 +1,41 @@
+// Part of the plain stand-in for the e-mail server (see Program.cs): the SendCloud group items.
+using System.Collections.ObjectModel;
+using System.Linq;
+using Midazo.MyService;
+
+namespace Midazo.Server
+{
+    public partial class StandInService
+    {
+        /// <summary>
+        /// The items of one SendCloud-group sender, found by their EmailSenderID.
+        /// </summary>
+        ObservableCollection<SenderSendCloudGroup> GetSendCloudGroupList(long senderID)
+        {
+            return new ObservableCollection<SenderSendCloudGroup>(Store.All<SenderSendCloudGroup>().Where(g => g.EmailSenderID == senderID));
+        }
+
+        /// <summary>
+        /// Replaces the item by id; its article is set only by SetGroupArticle, so it is kept.
+        /// </summary>
+        void UpdateSendGroup(long senderID, SenderSendCloudGroup group)
+        {
+            var old = Store.Find<SenderSendCloudGroup>(group.Id);
+            if (old != null)
+                group.ArticleID = old.ArticleID;
+            Store.Put(group);
+        }
+
+        void DeleteSendGroup(int groupID)
+        {
+            Store.Remove(typeof(SenderSendCloudGroup), groupID);
+        }
+
+        void SetGroupArticle(int id, int articleID)
+        {
+            var group = Store.Find<SenderSendCloudGroup>(id);
+            if (group != null)
+                group.ArticleID = articleID;
+        }
+    }
+}
