@@ -2459,6 +2459,12 @@ namespace Midazo.MyService {
         [System.NonSerializedAttribute()]
         private System.Runtime.Serialization.ExtensionDataObject extensionDataField;
         
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private int QuotaField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private int TodayUsedQuotaField;
+        
         [global::System.ComponentModel.BrowsableAttribute(false)]
         public System.Runtime.Serialization.ExtensionDataObject ExtensionData {
             get {
@@ -2466,6 +2472,32 @@ namespace Midazo.MyService {
             }
             set {
                 this.extensionDataField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public int Quota {
+            get {
+                return this.QuotaField;
+            }
+            set {
+                if ((this.QuotaField.Equals(value) != true)) {
+                    this.QuotaField = value;
+                    this.RaisePropertyChanged("Quota");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public int TodayUsedQuota {
+            get {
+                return this.TodayUsedQuotaField;
+            }
+            set {
+                if ((this.TodayUsedQuotaField.Equals(value) != true)) {
+                    this.TodayUsedQuotaField = value;
+                    this.RaisePropertyChanged("TodayUsedQuota");
+                }
             }
         }
         
@@ -2823,6 +2855,12 @@ namespace Midazo.MyService {
         [System.NonSerializedAttribute()]
         private System.Runtime.Serialization.ExtensionDataObject extensionDataField;
         
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string ApiKeyField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string ApiUserField;
+        
         [global::System.ComponentModel.BrowsableAttribute(false)]
         public System.Runtime.Serialization.ExtensionDataObject ExtensionData {
             get {
@@ -2830,6 +2868,32 @@ namespace Midazo.MyService {
             }
             set {
                 this.extensionDataField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string ApiKey {
+            get {
+                return this.ApiKeyField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.ApiKeyField, value) != true)) {
+                    this.ApiKeyField = value;
+                    this.RaisePropertyChanged("ApiKey");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string ApiUser {
+            get {
+                return this.ApiUserField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.ApiUserField, value) != true)) {
+                    this.ApiUserField = value;
+                    this.RaisePropertyChanged("ApiUser");
+                }
             }
         }
         
