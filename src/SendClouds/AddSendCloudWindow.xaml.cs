@@ -3,9 +3,7 @@ using System.Windows;
 using System.Windows.Controls;
 using typef = System.Windows;
 using Midazo.Config;
-using Argix.Utility;
 using CaomaoTool;
-using Midazo.Config.Entitys;
 using Midazo.MyService;
 using FirstFloor.ModernUI.Windows.Controls;
 
