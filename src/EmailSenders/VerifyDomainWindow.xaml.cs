@@ -3,12 +3,9 @@ using System.Windows.Controls;
 using System.Windows.Input;
 using typef = System.Windows;
 using Midazo.Config;
-using Argix.Utility;
 using CaomaoTool;
-using Midazo.Config.Entitys;
 using Midazo.MyService;
 using FirstFloor.ModernUI.Windows.Controls;
-using Midazo.Setting;
 
 namespace Midazo.EmailSenders
 {

@@ -5,13 +5,10 @@ using System.Windows.Controls;
 using System.Windows.Input;
 using typef = System.Windows;
 using Midazo.Config;
-using Argix.Utility;
 using CaomaoTool;
-using Midazo.Config.Entitys;
 using Midazo.MyService;
 using System.Threading.Tasks;
 using FirstFloor.ModernUI.Windows.Controls;
-using Midazo.Setting;
 using System.Collections.ObjectModel;
 using Midazo.SesEmailSenders;
 
