@@ -5,7 +5,6 @@ using System.Windows.Input;
 using System.Windows.Media.Animation;
 using FirstFloor.ModernUI.Windows.Controls;
 using Midazo.MyService;
-using DispatcherHelper;
 using Midazo.Config;
 
 namespace Midazo.ReciverTeams

@@ -4,7 +4,6 @@ using System.Windows.Controls;
 using System.Windows.Media.Animation;
 using FirstFloor.ModernUI.Windows.Controls;
 using Midazo.MyService;
-using DispatcherHelper;
 using Midazo.Config;
 
 namespace Midazo.ReciverTeams
