@@ -1,4 +1,5 @@
 using CaomaoTool;
+using FirstFloor.ModernUI.Windows.Controls;
 using System;
 using System.Collections.Generic;
 using System.Windows;
