@@ -43,21 +43,6 @@ namespace Midazo.Server
                 Store.Add(resend);
         }
 
-        ObservableCollection<MtaErrorCode> GetMtaErrorCodeList(int mtaErrorStrategyID)
-        {
-            return new ObservableCollection<MtaErrorCode>(Store.All<MtaErrorCode>().Where(c => c.StrategyID == mtaErrorStrategyID));
-        }
-
-        ObservableCollection<MtaErrorResend> GetMtaErrorResendList(int mtaErrorStrategyID)
-        {
-            return new ObservableCollection<MtaErrorResend>(Store.All<MtaErrorResend>().Where(r => r.StrategyID == mtaErrorStrategyID));
-        }
-
-        ObservableCollection<MtaReplyEmail> GetMtaReplyEmailList(long senderID)
-        {
-            return new ObservableCollection<MtaReplyEmail>(Store.All<MtaReplyEmail>().Where(r => r.EmailSenderID == senderID));
-        }
-
         /// <summary>
         /// Unpaid: no code, and no phone number on record.
         /// </summary>

@@ -8,14 +8,6 @@ namespace Midazo.Server
     public partial class StandInService
     {
         /// <summary>
-        /// The items of one SendCloud-group sender, found by their EmailSenderID.
-        /// </summary>
-        ObservableCollection<SenderSendCloudGroup> GetSendCloudGroupList(long senderID)
-        {
-            return new ObservableCollection<SenderSendCloudGroup>(Store.All<SenderSendCloudGroup>().Where(g => g.EmailSenderID == senderID));
-        }
-
-        /// <summary>
         /// Replaces the item by id; its article is set only by SetGroupArticle, so it is kept.
         /// </summary>
         void UpdateSendGroup(long senderID, SenderSendCloudGroup group)

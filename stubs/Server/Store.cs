@@ -47,6 +47,17 @@ namespace Midazo.Server
             return t.GetProperties().FirstOrDefault(p => string.Equals(p.Name, name, StringComparison.OrdinalIgnoreCase) && p.CanWrite);
         }
 
+        /// <summary>
+        /// The property an argument names: the same name, else one that ends the other (senderID
+        /// names EmailSenderID, mtaErrorStrategyID names StrategyID); a bare Id is left to the id.
+        /// </summary>
+        static PropertyInfo Matching(Type t, string name)
+        {
+            name = name.ToLower();
+            return Property(t, name) ?? t.GetProperties().FirstOrDefault(p => p.CanWrite && p.Name.ToLower() != "id"
+                && (p.Name.ToLower().EndsWith(name) || name.EndsWith(p.Name.ToLower())));
+        }
+
         List<Entry> ListOf(Type t)
         {
             List<Entry> list;
@@ -158,12 +169,12 @@ namespace Midazo.Server
                 var value = args[p.Position];
                 if (p.IsOut || value == null || IsData(value.GetType()) || value is IEnumerable && !(value is string))
                     continue;
-                var prop = Property(t, p.Name);
+                var prop = Matching(t, p.Name);
                 if (prop != null)
                     found = found.Where(e => Same(prop.GetValue(e.Item), value));
                 else
                 {
-                    var part = t.GetProperties().Where(x => IsData(x.PropertyType)).Select(x => new { Part = x, Prop = Property(x.PropertyType, p.Name) }).FirstOrDefault(x => x.Prop != null);
+                    var part = t.GetProperties().Where(x => IsData(x.PropertyType)).Select(x => new { Part = x, Prop = Matching(x.PropertyType, p.Name) }).FirstOrDefault(x => x.Prop != null);
                     if (part != null)
                         found = found.Where(e => { var v = part.Part.GetValue(e.Item); return v != null && Same(part.Prop.GetValue(v), value); });
                     else if (p.Name.ToLower().EndsWith("id") && (value is int || value is long))
