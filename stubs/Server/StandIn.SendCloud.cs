@@ -1,5 +1,4 @@
 // Part of the plain stand-in for the e-mail server (see Program.cs): the SendCloud group items.
-using System.Collections.ObjectModel;
 using System.Linq;
 using Midazo.MyService;
 
