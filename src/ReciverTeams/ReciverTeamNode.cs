@@ -1,4 +1,6 @@
 using System;
+using System.Collections.Generic;
+using System.Linq;
 using Midazo.Config;
 using System.Collections.ObjectModel;
 using Midazo.MyService;
@@ -68,6 +70,25 @@ namespace Midazo.ReciverTeams
         void reciverTeam_PropertyChanged(object sender, System.ComponentModel.PropertyChangedEventArgs e)
         {
             RasiePropertyChanged("ReciverTeam");
+        }
+
+        /// <summary>
+        /// The main window's tree: a root folder that is not stored (Id 0), and each team under the
+        /// node whose team Id is its index, in the list's order.
+        /// </summary>
+        public static ReciverTeamNode BuildTree(IList<Midazo.MyService.ReciverTeam> teams)
+        {
+            ReciverTeamNode root = new ReciverTeamNode(null, new Midazo.MyService.ReciverTeam() { Id = 0, TeamName = "收件人组", TeamType = (int)ReciverTeamType.分类 });
+            root.IsExpanded = true;
+            addChildren(root, teams);
+            return root;
+        }
+
+        static void addChildren(ReciverTeamNode node, IList<Midazo.MyService.ReciverTeam> teams)
+        {
+            // Each new node inserts itself first, so the teams are taken from the last.
+            foreach (var team in teams.Where(t => t.index == node.ReciverTeam.Id).Reverse())
+                addChildren(new ReciverTeamNode(node, team), teams);
         }
         #endregion
 

@@ -22,7 +22,7 @@ namespace Midazo.Tests
         }
 
         [Fact]
-        public void GroupsAddedUnderAFolderAndRenamedComeBackWithTheirIndex()
+        public void GroupsAddedUnderAFolderAndRenamedComeBackInTheMainWindowsTree()
         {
             int dir = Add("rt-folder", ReciverTeamType.分类, 0);
             int team = Add("rt-group", ReciverTeamType.地址, dir);
@@ -32,10 +32,12 @@ namespace Midazo.Tests
 
             using (ServiceClient client = WcfClient.GetClient())
             {
-                var list = client.GetReciverTeamList();
-                Assert.Equal(0, list.Single(t => t.Id == dir).index);
-                Assert.Equal(new[] { team, template }, list.Where(t => t.index == dir).Select(t => t.Id).OrderBy(i => i));
-                Assert.Equal("rt-group-renamed", list.Single(t => t.Id == team).TeamName);
+                ReciverTeamNode root = ReciverTeamNode.BuildTree(client.GetReciverTeamList());
+                ReciverTeamNode folder = root.Children.Single(n => n.ReciverTeam.Id == dir);
+                Assert.Same(root, folder.Parent);
+                Assert.Equal(new[] { team, template }, folder.Children.Select(n => n.ReciverTeam.Id));
+                Assert.Equal("rt-group-renamed", folder.Children[0].ReciverTeam.TeamName);
+                Assert.Empty(folder.Children[0].Children);
             }
         }
 
