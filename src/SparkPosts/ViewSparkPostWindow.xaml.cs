@@ -66,6 +66,7 @@ namespace Midazo.SparkPosts
             {
                 string ip = "";
                 if (this.cb_ip地址池.SelectedIndex > 0) ip = ((Midazo.MyService.IpPool)this.cb_ip地址池.SelectedItem).ID.Trim();
+                if (model.SenderSparkPost != null) model.SenderSparkPost.Ip_pool = ip;
                 // Validation lives in the model. A failure throws here before IsUpdateSenderParam
                 // is set.
                 model.UpdateEmailSenderParam(client);
