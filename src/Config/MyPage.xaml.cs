@@ -58,8 +58,8 @@ namespace Midazo.Config
         {
             TotalCount = totalCount;
 
-            // Example: 120 items at 50 per page give 120 / 50 + 1 = 3 pages.
-            var pageCount = TotalCount / perPageCount + 1;
+            // Rounded up, at least 1: 100 items at 50 per page give 2 pages, 0 items give 1.
+            var pageCount = System.Math.Max(1, (TotalCount + perPageCount - 1) / perPageCount);
             var sIndex = cb_页.SelectedIndex;
 
             // Detached while the items are rebuilt, so clearing and refilling the list raises no
@@ -72,7 +72,7 @@ namespace Midazo.Config
             }
             // Keeps the previous page selected, moved to the last page if it no longer exists.
             if (sIndex >= pageCount)
-                sIndex = pageCount - 1;
+                sIndex = pageIndex = pageCount - 1;
 
             cb_页.SelectedIndex = sIndex;
             cb_页.SelectionChanged += cb_页_SelectionChanged;
