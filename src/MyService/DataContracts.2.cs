@@ -3057,5 +3057,8 @@ namespace Midazo.MyService {
         
         [System.Runtime.Serialization.EnumMemberAttribute()]
         Domain = 0,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        Email = 1,
     }
 }
