@@ -20,8 +20,18 @@ namespace Midazo.Tests
             int before;
             Listed(0, out before);
 
-            // As AddEmailTaskWindow adds a new task (Id -1) for a sender.
-            var task = new EmailTask { Id = -1, EmailSenderID = 7007, SenderList = "news@tasks.example" };
+            // As SendingTaskWindow fills AddEmailTaskWindow's FromList: an SMTP sender's account
+            // address is offered as it is, not as a whole domain.
+            long senderID;
+            using (ServiceClient client = WcfClient.GetClient())
+            {
+                senderID = client.AddSmtpSender(new EmailSender { SenderName_ = "smtp-tasks" });
+                client.AddSenderSmtp(new MySenderSmtp { SenderSmtp = new SenderSmtp { EmailSenderID = senderID, Email = "News@tasks.example" } });
+                Assert.Equal("news@tasks.example" + System.Environment.NewLine, Midazo.EmailTasks.ShowFromList.GetSenderContent(client.GetAllCanUseFrom(senderID).ToList()));
+            }
+
+            // As AddEmailTaskWindow adds a new task (Id -1) for that sender and address.
+            var task = new EmailTask { Id = -1, EmailSenderID = senderID, SenderList = "news@tasks.example" };
             task.Operator = AppParam.NowOperator.Id;
             task.Sending = true;
             using (ServiceClient client = WcfClient.GetClient())
