@@ -1,4 +1,6 @@
 // Part of the plain stand-in for the e-mail server (see Program.cs): the sending tasks.
+using System;
+using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using System.Linq;
 using Midazo.MyService;
@@ -8,6 +10,23 @@ namespace Midazo.Server
     public partial class StandInService
     {
         bool emailTaskOneByOne;
+        readonly Dictionary<int, DateTime> taskTimes = new Dictionary<int, DateTime>();
+
+        int AddEmailTask(EmailTask emailTask)
+        {
+            int id = (int)Store.Answer(typeof(IService).GetMethod("AddEmailTask"), new object[] { emailTask });
+            taskTimes[id] = DateTime.Now;
+            return id;
+        }
+
+        /// <summary>
+        /// Removes the operator's tasks stored before startDate.
+        /// </summary>
+        void DeleteOldEmailTasks(int operatorID, DateTime startDate)
+        {
+            foreach (var task in Store.All<EmailTask>().Where(t => t.Operator == operatorID && taskTimes[t.Id] < startDate).ToList())
+                Store.Remove(typeof(EmailTask), task.Id);
+        }
 
         /// <summary>
         /// The added tasks as views, one page at a time (pageIndex zero-based, as MyPage gives it),
