@@ -1,4 +1,6 @@
-// Part of the plain stand-in for the e-mail server (see Program.cs): the SendCloud group items.
+// Part of the plain stand-in for the e-mail server (see Program.cs): the SendCloud group items,
+// and their articles' titles.
+using System.Collections.ObjectModel;
 using System.Linq;
 using Midazo.MyService;
 
@@ -27,6 +29,13 @@ namespace Midazo.Server
             var group = Store.Find<SenderSendCloudGroup>(id);
             if (group != null)
                 group.ArticleID = articleID;
+        }
+
+        ObservableCollection<ArticleTitleView> GetEmailArticleTitleList(int viewCount, ObservableCollection<int> titleIdList)
+        {
+            return new ObservableCollection<ArticleTitleView>(Store.All<EmailArticle>().Where(a => titleIdList.Contains(a.Id))
+                .Select(a => new ArticleTitleView { ArticleID = a.Id, Title = a.Title, UpdateTime = articleTimes[a.Id] })
+                .OrderByDescending(v => v.UpdateTime).Take(viewCount));
         }
     }
 }
