@@ -1,5 +1,5 @@
 // Part of the plain stand-in for the e-mail server (see Program.cs): the SendCloud group items,
-// and their articles' titles.
+// their articles' titles and the WebHook's API group.
 using System.Collections.ObjectModel;
 using System.Linq;
 using Midazo.MyService;
@@ -36,6 +36,14 @@ namespace Midazo.Server
             return new ObservableCollection<ArticleTitleView>(Store.All<EmailArticle>().Where(a => titleIdList.Contains(a.Id))
                 .Select(a => new ArticleTitleView { ArticleID = a.Id, Title = a.Title, UpdateTime = articleTimes[a.Id] })
                 .OrderByDescending(v => v.UpdateTime).Take(viewCount));
+        }
+
+        /// <summary>
+        /// No gateway is asked: the group is named after the statistics settings' log project.
+        /// </summary>
+        ApiGroup GetApiGatewayGroup(TongJiAli ali)
+        {
+            return new ApiGroup { GroupId = ali.LogProject, SubDomain = ali.LogProject + ".alicloudapi.com" };
         }
     }
 }
