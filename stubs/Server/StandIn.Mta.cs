@@ -1,6 +1,8 @@
 // Part of the plain stand-in for the e-mail server: what the own-MTA windows write and read back.
+using System;
 using System.Collections.ObjectModel;
 using System.Linq;
+using System.Security.Cryptography;
 using Midazo.MyService;
 
 namespace Midazo.Server
@@ -9,9 +11,20 @@ namespace Midazo.Server
     {
         /// <summary>
         /// The generic rule stores both parts under one id; the MTA part also carries it as EmailSenderID.
+        /// As the real server does, it gets a DKIM selector and a generated 1024-bit key pair: the
+        /// private key as .NET's RSA XML, the public key as the TXT record value (its DER is this
+        /// fixed prefix, the modulus and the exponent 65537, which every key generated here has).
         /// </summary>
         long AddBraretroMtaSender(EmailSender emailSender, SenderMidazoMta senderMidazoMta)
         {
+            using (var rsa = new RSACryptoServiceProvider(1024))
+            {
+                var key = rsa.ExportParameters(false);
+                senderMidazoMta.DkimSelector = "midazo";
+                senderMidazoMta.DkimPrivateKey = rsa.ToXmlString(true);
+                senderMidazoMta.DkimPublicKey = "k=rsa; p=" + Convert.ToBase64String(Convert.FromBase64String("MIGfMA0GCSqGSIb3DQEBAQUAA4GNADCBiQKBgQA=")
+                    .Concat(key.Modulus).Concat(new byte[] { 2, 3 }).Concat(key.Exponent).ToArray());
+            }
             senderMidazoMta.EmailSenderID = (long)Store.Answer(typeof(IService).GetMethod("AddBraretroMtaSender"), new object[] { emailSender, senderMidazoMta });
             return senderMidazoMta.EmailSenderID;
         }
