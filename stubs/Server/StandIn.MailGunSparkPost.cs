@@ -68,7 +68,7 @@ namespace Midazo.Server
 
         void AddDoman(long senderID, string domain, string tracking_Domain)
         {
-            senderItems.Add(new KeyValuePair<long, object>(senderID, new Domain { DomainName = domain, Tracking_domain = tracking_Domain, Status = new DomainStatus(), Dkim = new DomainDkim { Selector = "", PublicKey = "" } }));
+            senderItems.Add(new KeyValuePair<long, object>(senderID, new Domain { DomainName = domain, Status = new DomainStatus(), Dkim = new DomainDkim { Selector = "", PublicKey = "" } }));
         }
 
         ObservableCollection<Domain> ListDomain(long senderID)
@@ -79,6 +79,15 @@ namespace Midazo.Server
         Domain GetDomain(long senderID, string domainName)
         {
             return ItemsOf<Domain>(senderID).FirstOrDefault(d => d.DomainName == domainName);
+        }
+
+        /// <summary>
+        /// Binds the tracking domain ViewDomainWindow shows for the domain; until then it is empty.
+        /// </summary>
+        void BingTrackingDomain(long senderID, string domainName)
+        {
+            foreach (var domain in ItemsOf<Domain>(senderID).Where(d => d.DomainName == domainName))
+                domain.Tracking_domain = "midazo." + domainName;
         }
 
         void DeleteDomain(long senderID, string domain, string tracking_Domain)
