@@ -1,4 +1,6 @@
-// Part of the plain stand-in for the e-mail server (see Program.cs): the SendCloud group items.
+// Part of the plain stand-in for the e-mail server (see Program.cs): the SendCloud group items,
+// their articles' titles and the WebHook's API group.
+using System.Collections.ObjectModel;
 using System.Linq;
 using Midazo.MyService;
 
@@ -27,6 +29,21 @@ namespace Midazo.Server
             var group = Store.Find<SenderSendCloudGroup>(id);
             if (group != null)
                 group.ArticleID = articleID;
+        }
+
+        ObservableCollection<ArticleTitleView> GetEmailArticleTitleList(int viewCount, ObservableCollection<int> titleIdList)
+        {
+            return new ObservableCollection<ArticleTitleView>(Store.All<EmailArticle>().Where(a => titleIdList.Contains(a.Id))
+                .Select(a => new ArticleTitleView { ArticleID = a.Id, Title = a.Title, UpdateTime = articleTimes[a.Id] })
+                .OrderByDescending(v => v.UpdateTime).Take(viewCount));
+        }
+
+        /// <summary>
+        /// No gateway is asked: the group is named after the statistics settings' log project.
+        /// </summary>
+        ApiGroup GetApiGatewayGroup(TongJiAli ali)
+        {
+            return new ApiGroup { GroupId = ali.LogProject, SubDomain = ali.LogProject + ".alicloudapi.com" };
         }
     }
 }

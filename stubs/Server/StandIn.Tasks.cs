@@ -1,4 +1,6 @@
 // Part of the plain stand-in for the e-mail server (see Program.cs): the sending tasks.
+using System;
+using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using System.Linq;
 using Midazo.MyService;
@@ -8,6 +10,23 @@ namespace Midazo.Server
     public partial class StandInService
     {
         bool emailTaskOneByOne;
+        readonly Dictionary<int, DateTime> taskTimes = new Dictionary<int, DateTime>();
+
+        int AddEmailTask(EmailTask emailTask)
+        {
+            int id = (int)Store.Answer(typeof(IService).GetMethod("AddEmailTask"), new object[] { emailTask });
+            taskTimes[id] = DateTime.Now;
+            return id;
+        }
+
+        /// <summary>
+        /// Removes the operator's tasks stored before startDate.
+        /// </summary>
+        void DeleteOldEmailTasks(int operatorID, DateTime startDate)
+        {
+            foreach (var task in Store.All<EmailTask>().Where(t => t.Operator == operatorID && taskTimes[t.Id] < startDate).ToList())
+                Store.Remove(typeof(EmailTask), task.Id);
+        }
 
         /// <summary>
         /// The added tasks as views, one page at a time (pageIndex zero-based, as MyPage gives it),
@@ -49,6 +68,20 @@ namespace Midazo.Server
         void SetEmailTaskOneByOne(bool isOneByeOne)
         {
             emailTaskOneByOne = isOneByeOne;
+        }
+
+        /// <summary>
+        /// The sender's SMTP account addresses as exact addresses, and the domains kept for it
+        /// (MailGun, SparkPost, SES domain identities, the MTA's domain) as Domain entries.
+        /// </summary>
+        ObservableCollection<MyFromEmailAddress> GetAllCanUseFrom(long senderID)
+        {
+            var domains = ItemsOf<Domain1>(senderID).Select(d => d.Name).Concat(ItemsOf<Domain>(senderID).Select(d => d.DomainName))
+                .Concat(ItemsOf<SesIdentity>(senderID).Where(i => i.IdentityType == IdentityType.Domain).Select(i => i.Name))
+                .Concat(Store.All<SenderMidazoMta>().Where(m => m.EmailSenderID == senderID).Select(m => m.Domain));
+            return new ObservableCollection<MyFromEmailAddress>(Store.All<SenderSmtp>().Where(s => s.EmailSenderID == senderID)
+                .Select(s => new MyFromEmailAddress { Address = s.Email.ToLower(), Type = MyFromEmailType.Email })
+                .Concat(domains.Select(d => new MyFromEmailAddress { Address = d, Type = MyFromEmailType.Domain })));
         }
     }
 }
