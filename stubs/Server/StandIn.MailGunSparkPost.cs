@@ -1,4 +1,5 @@
-// Part of the plain server stand-in: MailGun domains and routes and SparkPost domains, kept per sender.
+// Part of the plain server stand-in: MailGun domains and routes and SparkPost domains, kept per sender,
+// and their checks, which all pass.
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using System.Linq;
@@ -23,32 +24,55 @@ namespace Midazo.Server
             senderItems.RemoveAll(x => x.Key == senderID && x.Value is T && match((T)x.Value));
         }
 
+        /// <summary>
+        /// Kept with the records the domain must get, not valid until VerifyMailGunDomain.
+        /// </summary>
         void AddMailGunDomain(long senderID, string domain, string smtpPassword)
         {
-            senderItems.Add(new KeyValuePair<long, object>(senderID, new Domain1 { Name = domain, SmtpLogin = "postmaster@" + domain, SmtpPassword = smtpPassword }));
+            string privateKey;
+            senderItems.Add(new KeyValuePair<long, object>(senderID, new DomainInfo
+            {
+                Domain = new Domain1 { Name = domain, SmtpLogin = "postmaster@" + domain, SmtpPassword = smtpPassword },
+                SendRecordList = new ObservableCollection<SendRecord>
+                {
+                    new SendRecord { Type = "TXT", Name = domain, Value = "v=spf1 include:mailgun.org ~all" },
+                    new SendRecord { Type = "TXT", Name = "midazo._domainkey." + domain, Value = "k=rsa; p=" + NewDkimKey(out privateKey) },
+                    new SendRecord { Type = "CNAME", Name = "email." + domain, Value = "mailgun.org" }
+                },
+                MxList = new ObservableCollection<MxRecord> { new MxRecord { Priority = "10", Value = "mxa.mailgun.org" } }
+            }));
         }
 
         ObservableCollection<Domain1> GetMailGunDomainList(long senderID)
         {
-            return new ObservableCollection<Domain1>(ItemsOf<Domain1>(senderID));
+            return new ObservableCollection<Domain1>(ItemsOf<DomainInfo>(senderID).Select(d => d.Domain));
         }
 
         DomainInfo GetMailGunDomain(long senderID, string domain)
         {
-            return new DomainInfo { Domain = ItemsOf<Domain1>(senderID).FirstOrDefault(d => d.Name == domain), MxList = new ObservableCollection<MxRecord>(), SendRecordList = new ObservableCollection<SendRecord>() };
+            return ItemsOf<DomainInfo>(senderID).FirstOrDefault(d => d.Domain.Name == domain);
         }
 
         /// <summary>
-        /// No provider check: the stored domain is answered as it is.
+        /// The stand-in sees no DNS: every record is taken as published, and the domain as active.
         /// </summary>
         DomainInfo VerifyMailGunDomain(long senderID, string domain)
         {
-            return GetMailGunDomain(senderID, domain);
+            var info = GetMailGunDomain(senderID, domain);
+            if (info != null)
+            {
+                info.Domain.IsActive = true;
+                foreach (var record in info.SendRecordList)
+                    record.IsValid = true;
+                foreach (var mx in info.MxList)
+                    mx.IsValid = true;
+            }
+            return info;
         }
 
         void DeleteMailGunDomain(long senderID, string domain)
         {
-            RemoveItems<Domain1>(senderID, d => d.Name == domain);
+            RemoveItems<DomainInfo>(senderID, d => d.Domain.Name == domain);
         }
 
         void AddMailGunRoute(long senderID, RouteLevel level, string value, string toEmail)
@@ -68,7 +92,38 @@ namespace Midazo.Server
 
         void AddDoman(long senderID, string domain, string tracking_Domain)
         {
-            senderItems.Add(new KeyValuePair<long, object>(senderID, new Domain { DomainName = domain, Status = new DomainStatus(), Dkim = new DomainDkim { Selector = "", PublicKey = "" } }));
+            string privateKey;
+            senderItems.Add(new KeyValuePair<long, object>(senderID, new Domain { DomainName = domain, Status = new DomainStatus(), Dkim = new DomainDkim { Selector = "midazo", PublicKey = NewDkimKey(out privateKey) } }));
+        }
+
+        /// <summary>
+        /// The stand-in sees no DNS and receives no mail: every check passes and sets the status it
+        /// names. A tracking domain is checked under its own name, which ends with the domain's.
+        /// </summary>
+        bool VerifyDomain(long senderID, VerifyType vType, string domain)
+        {
+            foreach (var d in ItemsOf<Domain>(senderID).Where(d => vType == VerifyType.TrackDomain ? domain.EndsWith("." + d.DomainName) : d.DomainName == domain))
+            {
+                if (vType == VerifyType.TrackDomain)
+                    d.Tracking_Domain_IsOK = true;
+                else if (vType == VerifyType.Spf)
+                    d.Status.Spf_status = true;
+                else if (vType == VerifyType.Dkim)
+                    d.Status.Dkim_status = true;
+                else if (vType == VerifyType.AbuseMail)
+                    d.Status.Abuse_at_status = true;
+                else if (vType == VerifyType.PostmasterMail)
+                    d.Status.Postmaster_at_status = true;
+            }
+            return true;
+        }
+
+        /// <summary>
+        /// The account's pools, "default" first.
+        /// </summary>
+        ObservableCollection<IpPool> GetIpPools(long senderID)
+        {
+            return new ObservableCollection<IpPool> { new IpPool { ID = "default" }, new IpPool { ID = "dedicated" } };
         }
 
         ObservableCollection<Domain> ListDomain(long senderID)

@@ -11,22 +11,32 @@ namespace Midazo.Server
     {
         /// <summary>
         /// The generic rule stores both parts under one id; the MTA part also carries it as EmailSenderID.
-        /// As the real server does, it gets a DKIM selector and a generated 1024-bit key pair: the
-        /// private key as .NET's RSA XML, the public key as the TXT record value (its DER is this
-        /// fixed prefix, the modulus and the exponent 65537, which every key generated here has).
+        /// As the real server does, it gets a DKIM selector and a generated key pair.
         /// </summary>
         long AddBraretroMtaSender(EmailSender emailSender, SenderMidazoMta senderMidazoMta)
+        {
+            string privateKey;
+            senderMidazoMta.DkimSelector = "midazo";
+            senderMidazoMta.DkimPublicKey = "k=rsa; p=" + NewDkimKey(out privateKey);
+            senderMidazoMta.DkimPrivateKey = privateKey;
+            senderMidazoMta.EmailSenderID = (long)Store.Answer(typeof(IService).GetMethod("AddBraretroMtaSender"), new object[] { emailSender, senderMidazoMta });
+            return senderMidazoMta.EmailSenderID;
+        }
+
+        /// <summary>
+        /// A generated 1024-bit DKIM key pair: the private key as .NET's RSA XML, and the public key
+        /// as the base64 of its DER (this fixed prefix, the modulus and the exponent 65537, which
+        /// every key generated here has), as the p= of a DKIM record holds it.
+        /// </summary>
+        static string NewDkimKey(out string privateKey)
         {
             using (var rsa = new RSACryptoServiceProvider(1024))
             {
                 var key = rsa.ExportParameters(false);
-                senderMidazoMta.DkimSelector = "midazo";
-                senderMidazoMta.DkimPrivateKey = rsa.ToXmlString(true);
-                senderMidazoMta.DkimPublicKey = "k=rsa; p=" + Convert.ToBase64String(Convert.FromBase64String("MIGfMA0GCSqGSIb3DQEBAQUAA4GNADCBiQKBgQA=")
+                privateKey = rsa.ToXmlString(true);
+                return Convert.ToBase64String(Convert.FromBase64String("MIGfMA0GCSqGSIb3DQEBAQUAA4GNADCBiQKBgQA=")
                     .Concat(key.Modulus).Concat(new byte[] { 2, 3 }).Concat(key.Exponent).ToArray());
             }
-            senderMidazoMta.EmailSenderID = (long)Store.Answer(typeof(IService).GetMethod("AddBraretroMtaSender"), new object[] { emailSender, senderMidazoMta });
-            return senderMidazoMta.EmailSenderID;
         }
 
         void ChangeRandomFromEmail(bool isRandom, long senderID)

@@ -71,16 +71,18 @@ namespace Midazo.Server
         }
 
         /// <summary>
-        /// The sender's SMTP account addresses as exact addresses, and the domains kept for it
-        /// (MailGun, SparkPost, SES domain identities, the MTA's domain) as Domain entries.
+        /// The sender's SMTP account addresses and SES email identities as exact addresses, and the
+        /// domains kept for it (MailGun, SparkPost, SES domain identities, the MTA's domain) as
+        /// Domain entries.
         /// </summary>
         ObservableCollection<MyFromEmailAddress> GetAllCanUseFrom(long senderID)
         {
-            var domains = ItemsOf<Domain1>(senderID).Select(d => d.Name).Concat(ItemsOf<Domain>(senderID).Select(d => d.DomainName))
+            var domains = ItemsOf<DomainInfo>(senderID).Select(d => d.Domain.Name).Concat(ItemsOf<Domain>(senderID).Select(d => d.DomainName))
                 .Concat(ItemsOf<SesIdentity>(senderID).Where(i => i.IdentityType == IdentityType.Domain).Select(i => i.Name))
                 .Concat(Store.All<SenderMidazoMta>().Where(m => m.EmailSenderID == senderID).Select(m => m.Domain));
             return new ObservableCollection<MyFromEmailAddress>(Store.All<SenderSmtp>().Where(s => s.EmailSenderID == senderID)
-                .Select(s => new MyFromEmailAddress { Address = s.Email.ToLower(), Type = MyFromEmailType.Email })
+                .Select(s => s.Email.ToLower()).Concat(ItemsOf<SesIdentity>(senderID).Where(i => i.IdentityType == IdentityType.Email).Select(i => i.Name))
+                .Select(a => new MyFromEmailAddress { Address = a, Type = MyFromEmailType.Email })
                 .Concat(domains.Select(d => new MyFromEmailAddress { Address = d, Type = MyFromEmailType.Domain })));
         }
     }
