@@ -1,5 +1,7 @@
 // Part of the plain stand-in for the e-mail server (see Program.cs): an Amazon SES sender's
-// identities, region and reply mailbox, and the SMTP accounts of an SMTP sender.
+// identities, their DKIM and MAIL FROM, region and reply mailbox, whose checks all pass, and the
+// SMTP accounts of an SMTP sender.
+using System;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using System.Linq;
@@ -10,11 +12,13 @@ namespace Midazo.Server
     public partial class StandInService
     {
         /// <summary>
-        /// Kept per sender, unverified: the stand-in makes no provider check.
+        /// Kept per sender, a domain with a random verification token. The stand-in sees no DNS and
+        /// receives no mail, so every identity is verified.
         /// </summary>
         void RegistNewIdentity(long senderID, IdentityType identityType, string name)
         {
-            senderItems.Add(new KeyValuePair<long, object>(senderID, new SesIdentity { IdentityType = identityType, Name = name }));
+            senderItems.Add(new KeyValuePair<long, object>(senderID, new SesIdentity { IdentityType = identityType, Name = name, IsVerified = true,
+                Token = identityType == IdentityType.Domain ? Convert.ToBase64String(Guid.NewGuid().ToByteArray()) : null }));
         }
 
         ObservableCollection<SesIdentity> GetAllIdentityList(long senderID)
@@ -27,13 +31,54 @@ namespace Midazo.Server
             RemoveItems<SesIdentity>(senderID, i => i.Name == name);
         }
 
+        /// <summary>
+        /// A domain's DKIM state, kept per sender under the domain: "NotStarted" until created.
+        /// </summary>
+        DkimState GetDkimState(long senderID, string domain)
+        {
+            return ItemsOf<KeyValuePair<string, DkimState>>(senderID).Where(d => d.Key == domain).Select(d => d.Value).FirstOrDefault()
+                ?? new DkimState { VerifyStae = "NotStarted", TokenList = new ObservableCollection<string>() };
+        }
+
+        /// <summary>
+        /// Three random tokens, whose records are taken as published: the state is "Success".
+        /// </summary>
+        ObservableCollection<string> CreateDomainDkim(long senderID, string domain)
+        {
+            var tokens = new ObservableCollection<string>(Enumerable.Range(0, 3).Select(i => Guid.NewGuid().ToString("N")));
+            RemoveItems<KeyValuePair<string, DkimState>>(senderID, d => d.Key == domain);
+            senderItems.Add(new KeyValuePair<long, object>(senderID, new KeyValuePair<string, DkimState>(domain, new DkimState { VerifyStae = "Success", TokenList = tokens })));
+            return tokens;
+        }
+
+        void SetEnableDkim(long senderID, bool isEnable, string domain)
+        {
+            foreach (var d in ItemsOf<KeyValuePair<string, DkimState>>(senderID).Where(d => d.Key == domain))
+                d.Value.Enable = isEnable;
+        }
+
+        /// <summary>
+        /// Kept per sender under the domain (AttKey), its MX record taken as published; null removes it.
+        /// </summary>
+        void SetMailFrom(long senderID, string domain, string mailFromDomain)
+        {
+            RemoveItems<MailFromState>(senderID, m => m.AttKey == domain);
+            if (mailFromDomain != null)
+                senderItems.Add(new KeyValuePair<long, object>(senderID, new MailFromState { AttKey = domain, MailFrom = mailFromDomain, AttValue = "Success" }));
+        }
+
+        ObservableCollection<MailFromState> GetMailFrom(long senderID, string domain)
+        {
+            return new ObservableCollection<MailFromState>(ItemsOf<MailFromState>(senderID).Where(m => m.AttKey == domain));
+        }
+
         string GetRegionSystem(long senderID)
         {
             return Store.Find<SenderAmazonSes>(senderID)?.RegionName;
         }
 
         /// <summary>
-        /// Null until a mailbox is set; a set one stays pending, as nobody confirms it.
+        /// Null until a mailbox is set; a set one is confirmed, as if its mail had been clicked.
         /// </summary>
         Subscription GetSubscribeEmail(long senderID)
         {
@@ -42,7 +87,7 @@ namespace Midazo.Server
 
         void SetSubscribeEmail(long senderID, string email)
         {
-            senderItems.Add(new KeyValuePair<long, object>(senderID, new Subscription { Endpoint = email, SubscriptionArn = "PendingConfirmation" }));
+            senderItems.Add(new KeyValuePair<long, object>(senderID, new Subscription { Endpoint = email, SubscriptionArn = "arn:aws:sns:" + GetRegionSystem(senderID) + ":" + senderID + ":" + email }));
         }
 
         void SetUnSubscribeEmail(long senderID, string email)
