@@ -1,5 +1,5 @@
 // Part of the plain stand-in for the e-mail server (see Program.cs): the SendCloud group items,
-// their articles' titles and the WebHook's API group.
+// their articles' titles and the WebHook's API group and its domain.
 using System.Collections.ObjectModel;
 using System.Linq;
 using Midazo.MyService;
@@ -44,6 +44,24 @@ namespace Midazo.Server
         ApiGroup GetApiGatewayGroup(TongJiAli ali)
         {
             return new ApiGroup { GroupId = ali.LogProject, SubDomain = ali.LogProject + ".alicloudapi.com" };
+        }
+
+        /// <summary>
+        /// Resolved and bound while the saved statistics settings hold a domain (SetApiGatewayDomain
+        /// saves them); no gateway is asked.
+        /// </summary>
+        DomainState GetApiGatewayDomainState(TongJiAli ali, string groupID)
+        {
+            var saved = ((AliConfig)Store.Answer(typeof(IService).GetMethod("GetAliConfig"), new object[0])).TongJiAli;
+            return saved == null || string.IsNullOrWhiteSpace(saved.ApiGatewayDomain) ? new DomainState()
+                : new DomainState { DomainCNAMEStatus = "RESOLVED", DomainBindingStatus = "NORMAL" };
+        }
+
+        void DeleteApiGateway(TongJiAli ali)
+        {
+            var saved = ((AliConfig)Store.Answer(typeof(IService).GetMethod("GetAliConfig"), new object[0])).TongJiAli;
+            if (saved != null)
+                saved.ApiGatewayDomain = null;
         }
     }
 }
