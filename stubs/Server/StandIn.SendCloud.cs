@@ -52,14 +52,14 @@ namespace Midazo.Server
         /// </summary>
         DomainState GetApiGatewayDomainState(TongJiAli ali, string groupID)
         {
-            var saved = ((AliConfig)Store.Answer(typeof(IService).GetMethod("GetAliConfig"), new object[0])).TongJiAli;
+            var saved = GetAliConfig().TongJiAli;
             return saved == null || string.IsNullOrWhiteSpace(saved.ApiGatewayDomain) ? new DomainState()
                 : new DomainState { DomainCNAMEStatus = "RESOLVED", DomainBindingStatus = "NORMAL" };
         }
 
         void DeleteApiGateway(TongJiAli ali)
         {
-            var saved = ((AliConfig)Store.Answer(typeof(IService).GetMethod("GetAliConfig"), new object[0])).TongJiAli;
+            var saved = GetAliConfig().TongJiAli;
             if (saved != null)
                 saved.ApiGatewayDomain = null;
         }
