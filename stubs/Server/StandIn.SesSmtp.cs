@@ -53,8 +53,7 @@ namespace Midazo.Server
 
         void SetEnableDkim(long senderID, bool isEnable, string domain)
         {
-            foreach (var d in ItemsOf<KeyValuePair<string, DkimState>>(senderID).Where(d => d.Key == domain))
-                d.Value.Enable = isEnable;
+            GetDkimState(senderID, domain).Enable = isEnable;
         }
 
         /// <summary>
