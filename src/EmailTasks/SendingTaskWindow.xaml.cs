@@ -135,6 +135,8 @@ namespace Midazo.EmailTasks
                     EmailTaskView tv = model.EmailTaskViewList.FirstOrDefault(r => !string.IsNullOrWhiteSpace(r.EmailTask.Bak));
                     if (tv != null)
                         tb_任务错误提示.Text = "！！！有任务发生错误，请向右滚动看备注.";
+                    else
+                        tb_任务错误提示.Text = "";
                 }
                 else
                 {
