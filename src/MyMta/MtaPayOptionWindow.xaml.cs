@@ -56,7 +56,7 @@ namespace Midazo.MyMta
         {
             MtaReplyItemWindow m = new MtaReplyItemWindow();
             m.Owner = this;
-            // Passed trimmed because MtaReplyItemWindow compares the domain exactly.
+            // Passed trimmed because MtaReplyItemWindow compares the domain as given, ignoring only case.
             m.SenderDomain = SenderMta.Domain.Trim();
             m.IsAdd = true;
             m.MtaReplyEmail = new MyService.MtaReplyEmail();

@@ -75,7 +75,7 @@ namespace Midazo.MyMta
             //需要验证域名
             if (!String.IsNullOrWhiteSpace(verifyDomain))
             {
-                if(domain != verifyDomain) return false;
+                if (!String.Equals(domain, verifyDomain, StringComparison.OrdinalIgnoreCase)) return false;
             }
             return true;
         }
