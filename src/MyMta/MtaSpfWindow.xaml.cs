@@ -34,7 +34,7 @@ namespace Midazo.MyMta
             sb.AppendLine("  (1)如果MTA不多，可以通过这样设置：\"v=spf1 ip4:公网ip1 ip4:公网ip2 ip4:公网ip3 -all\"，假设我有三个子域名MTA,他们的公网ip风别为10.27.3.5、10.27.3.6、10.27.3.7，则spf记录为：\"v=spf1 ip4:10.27.3.5 ip4:10.27.3.6 ip4:10.27.3.7 -all\"。");
             sb.AppendLine();
 
-            sb.AppendLine("  (2)如果子域名MTA很多，他们IP又是在一个地址段，比如10.27.3.x，则spf记录为：\"v=spf1 ip4:10.27.3.0/8 -all\"。");
+            sb.AppendLine("  (2)如果子域名MTA很多，他们IP又是在一个地址段，比如10.27.3.x，则spf记录为：\"v=spf1 ip4:10.27.3.0/24 -all\"。");
             sb.AppendLine();
 
             sb.AppendLine("  (3)在您的域名记录解析界面，添加TXT类型记录，记录名为空或者@,记录值为上面的spf记录。");
