@@ -292,7 +292,7 @@ namespace Midazo.MyMta
             dt.Columns.Add("应用范围");
             dt.Columns.Add("代码");
             dt.Columns.Add("关键字");
-            foreach (MtaErrorCode Mec in model.MtaErrorCodeList)
+            foreach (MtaErrorCode Mec in model.MtaErrorCodeList ?? new ObservableCollection<MtaErrorCode>())
             {
                 DataRow row = dt.NewRow();
                 row[0] = Mec.IsAllMta ? "1" : "0";
@@ -370,7 +370,7 @@ namespace Midazo.MyMta
             DataTable dt = new DataTable();
             dt.Columns.Add("代码");
             dt.Columns.Add("关键字");
-            foreach (MtaErrorResend Mer in model.MtaErrorResendList)
+            foreach (MtaErrorResend Mer in model.MtaErrorResendList ?? new ObservableCollection<MtaErrorResend>())
             {
                 DataRow row = dt.NewRow();
                 row[0] = Mer.Code.Trim();
