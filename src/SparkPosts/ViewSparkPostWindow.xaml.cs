@@ -37,22 +37,28 @@ namespace Midazo.SparkPosts
             {
                 this.Dispatcher.Invoke((Action)(() =>
                 {
-
-                    using (var client = WcfClient.GetClient())
+                    try
                     {
-                        model.Load(client);
-                        this.cb_ip地址池.ItemsSource = client.GetIpPools(this.model.SenderID);
-                        // Selects the pool whose trimmed ID equals the stored Ip_pool. If none
-                        // matches, the first pool is used.
-                        foreach (MyService.IpPool item in this.cb_ip地址池.Items)
+                        using (var client = WcfClient.GetClient())
                         {
-                            if (item.ID.Trim() == this.model.SenderSparkPost.Ip_pool.Trim())
+                            model.Load(client);
+                            this.cb_ip地址池.ItemsSource = client.GetIpPools(this.model.SenderID);
+                            // Selects the pool whose trimmed ID equals the stored Ip_pool. If none
+                            // matches, the first pool is used.
+                            foreach (MyService.IpPool item in this.cb_ip地址池.Items)
                             {
-                                this.cb_ip地址池.SelectedItem = item;
-                                break;
+                                if (item.ID.Trim() == this.model.SenderSparkPost.Ip_pool.Trim())
+                                {
+                                    this.cb_ip地址池.SelectedItem = item;
+                                    break;
+                                }
                             }
+                            if (this.cb_ip地址池.SelectedIndex < 0 && this.cb_ip地址池.Items.Count > 0) this.cb_ip地址池.SelectedIndex = 0;
                         }
-                        if (this.cb_ip地址池.SelectedIndex < 0 && this.cb_ip地址池.Items.Count > 0) this.cb_ip地址池.SelectedIndex = 0;
+                    }
+                    catch (Exception ex)
+                    {
+                        MessageBox.Show(ex.Message);
                     }
                 }));
             });
