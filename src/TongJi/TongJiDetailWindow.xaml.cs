@@ -26,6 +26,8 @@ namespace Midazo.TongJi
 
         private DataTable nowData = new DataTable();
 
+        private readonly object cacheLock = new object();
+
         /// <summary>
         /// TongJiType and TaskID must be set before the window loads. Together they pick the title,
         /// the cache file and the records requested.
@@ -63,30 +65,32 @@ namespace Midazo.TongJi
             // There is one cache file per task and record type. For example, task 42 with a type
             // whose value is 2 uses "TongJiCache\42.2".
             string file = note + this.TaskID.ToString() + "." + ((int)this.TongJiType).ToString();
-            if (System.IO.File.Exists(file))
-            {
-                FileInfo info = new FileInfo(file);
-                beginLength = info.Length;
-            }
-
             byte[] data = null;
 
             try
             {
-                using (MyService.ServiceClient client = Midazo.Config.WcfClient.GetClient())
+                lock (cacheLock)
                 {
-                    // The cache file's current length is sent as the starting position, so only
-                    // data beyond what is already stored is requested. The unzipped reply is
-                    // appended to the file. A null reply leaves the file as it is.
-                    data = client.GetTongJiDetail(this.TaskID, beginLength, this.TongJiType);
-                }
-
-                if (data != null)
-                {
-                    data = new CaomaoZip<byte[]>().UnZip(data);
-                    using (FileStream stream1 = new FileStream(file, FileMode.Append, FileAccess.Write))
+                    if (System.IO.File.Exists(file))
                     {
-                        stream1.Write(data, 0, data.Length);
+                        FileInfo info = new FileInfo(file);
+                        beginLength = info.Length;
+                    }
+                    using (MyService.ServiceClient client = Midazo.Config.WcfClient.GetClient())
+                    {
+                        // The cache file's current length is sent as the starting position, so only
+                        // data beyond what is already stored is requested. The unzipped reply is
+                        // appended to the file. A null reply leaves the file as it is.
+                        data = client.GetTongJiDetail(this.TaskID, beginLength, this.TongJiType);
+                    }
+
+                    if (data != null)
+                    {
+                        data = new CaomaoZip<byte[]>().UnZip(data);
+                        using (FileStream stream1 = new FileStream(file, FileMode.Append, FileAccess.Write))
+                        {
+                            stream1.Write(data, 0, data.Length);
+                        }
                     }
                 }
 
@@ -241,6 +245,7 @@ namespace Midazo.TongJi
                 {
                     LinkCount lc = new LinkCount();
                     string[] fieldSet = strLine.Split(splChar, StringSplitOptions.None);
+                    if (fieldSet.Length < 3) continue;
                     lc.DetailID = fieldSet[0];
                     lc.Link = fieldSet[2];
 
