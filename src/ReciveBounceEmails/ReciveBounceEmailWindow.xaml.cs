@@ -33,13 +33,20 @@ namespace Midazo.ReciveBounceEmails
 			// the grid binds to it on the UI thread. Each call replaces the whole list.
 			System.Threading.Tasks.Task.Factory.StartNew(() =>
 			{
-				using (ServiceClient client = WcfClient.GetClient())
+				try
 				{
-					var list = client.GetAllReciveBounceEmail();
-					this.Dispatcher.Invoke(new Action(() =>
+					using (ServiceClient client = WcfClient.GetClient())
 					{
-						model.ReciveBounceEmailList = list;
-					})); 
+						var list = client.GetAllReciveBounceEmail();
+						this.Dispatcher.Invoke(new Action(() =>
+						{
+							model.ReciveBounceEmailList = list;
+						})); 
+					}
+				}
+				catch (Exception ex)
+				{
+					MessageBox.Show(ex.Message);
 				}
 			});
 		}
