@@ -115,7 +115,7 @@ namespace Midazo
             }
             else if (emailSender.SenderType == EmailSenderType.MailGun.ToString())
             {
-                var w = new MailGunSenders.ViewMailGunWindow1(); w.model.SenderID = id; win = w; isUpdated = () => w.IsUpdateSenderParam;
+                var w = new MailGunSenders.ViewMailGunWindow(); w.model.SenderID = id; win = w; isUpdated = () => w.IsUpdateSenderParam;
             }
             else if (emailSender.SenderType == EmailSenderType.SendCloud.ToString())
             {
@@ -135,7 +135,7 @@ namespace Midazo
             }
             else if (emailSender.SenderType == EmailSenderType.MidazoMta.ToString())
             {
-                var w = new MyMta.ViewMidazoMtaWindow1(); w.model.SenderID = id; win = w; isUpdated = () => w.IsUpdateSenderParam;
+                var w = new MyMta.ViewMidazoMtaWindow(); w.model.SenderID = id; win = w; isUpdated = () => w.IsUpdateSenderParam;
             }
             else
                 throw new Exception("不能查看此类发件人:" + emailSender.SenderType);

@@ -5,7 +5,7 @@ using Midazo.MyService;
 
 namespace Midazo.MyMta
 {
-    public class ViewMidazoMtaWindow1Model : ViewModelBase
+    public class ViewMidazoMtaWindowModel : ViewModelBase
     {
         public long SenderID { get; set; }
 

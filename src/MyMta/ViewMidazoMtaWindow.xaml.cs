@@ -10,14 +10,14 @@ using FirstFloor.ModernUI.Windows.Controls;
 namespace Midazo.MyMta
 {
     /// <summary>
-    /// ViewMidazoMtaWindow1.xaml 的交互逻辑
+    /// ViewMidazoMtaWindow.xaml 的交互逻辑
     /// </summary>
-    public partial class ViewMidazoMtaWindow1 : ModernWindow
+    public partial class ViewMidazoMtaWindow : ModernWindow
     {
-        public ViewMidazoMtaWindow1Model model = new ViewMidazoMtaWindow1Model();
+        public ViewMidazoMtaWindowModel model = new ViewMidazoMtaWindowModel();
         public bool IsUpdateSenderParam = false;
 
-        public ViewMidazoMtaWindow1()
+        public ViewMidazoMtaWindow()
         {
             InitializeComponent();           
  

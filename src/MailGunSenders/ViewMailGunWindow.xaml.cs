@@ -7,9 +7,9 @@ using Midazo.MyService;
 namespace Midazo.MailGunSenders
 {
     /// <summary>
-    /// ViewMailGunWindow1.xaml 的交互逻辑
+    /// ViewMailGunWindow.xaml 的交互逻辑
     /// </summary>
-    public partial class ViewMailGunWindow1 : global::FirstFloor.ModernUI.Windows.Controls.ModernWindow
+    public partial class ViewMailGunWindow : global::FirstFloor.ModernUI.Windows.Controls.ModernWindow
     {
         /// <summary>
         /// Window state bound as DataContext on load. SenderID must be set on it before the window
@@ -23,7 +23,7 @@ namespace Midazo.MailGunSenders
         /// </summary>
         public bool IsUpdateSenderParam = false;
 
-        public ViewMailGunWindow1()
+        public ViewMailGunWindow()
         {
             InitializeComponent();
         }
