@@ -86,12 +86,12 @@ namespace Midazo.MyMta
             // Objects are kept apart from ids and removed only after the service call returns. A
             // failing call leaves the grid unchanged, and SelectedItems is not altered while it is
             // being enumerated.
-            List<MyService.Mta> list2 = new List<MyService.Mta>();
+            List<MyService.Mta> selectedMtas = new List<MyService.Mta>();
             List<int> list = new List<int>();
             foreach (var me in dg_MTA列表.SelectedItems)
             {
                 MyService.Mta mta = (MyService.Mta)me;
-                list2.Add(mta);
+                selectedMtas.Add(mta);
                 list.Add(mta.Id);
             }
 
@@ -100,7 +100,7 @@ namespace Midazo.MyMta
                 client.DeleteMtaList(new ObservableCollection<int>(list), model.SenderID);
             }
 
-            foreach (var item in list2)
+            foreach (var item in selectedMtas)
             {
                 model.MtaList.Remove(item);
             }
@@ -149,12 +149,12 @@ namespace Midazo.MyMta
                 MyService.Mta mta = new MyService.Mta();
                 mta.Domain = dr[0].ToString().Trim();
                 mta.IP = dr[1].ToString().Trim();
-                string t1 = dr[2].ToString();
-                int t2 = 0;
+                string speedText = dr[2].ToString();
+                int speed = 0;
                 // A speed that does not parse ("", "fast", "1.5") leaves Speed at its default, and
                 // the row is still imported. "200" gives 200.
-                Boolean r1 = Int32.TryParse(t1, out t2);
-                if (r1) mta.Speed = t2;
+                Boolean parsed = Int32.TryParse(speedText, out speed);
+                if (parsed) mta.Speed = speed;
                 // Every imported MTA starts enabled. Export does not write IsStop, so a round trip
                 // enables all rows.
                 mta.IsStop = false;
