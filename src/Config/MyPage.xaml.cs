@@ -109,8 +109,17 @@ namespace Midazo.Config
         }
 
         #region UI
+        bool loaded;
+        /// <summary>
+        /// Runs its setup on the first load only: a reload, as when a containing tab is shown
+        /// again, keeps the pages, the handlers and the page already chosen.
+        /// </summary>
         private void UserControl_Loaded(object sender, RoutedEventArgs e)
         {
+            if (loaded)
+                return;
+            loaded = true;
+
             tb_每页条数.Text = perPageCount.ToString();
             // Handlers are attached after the initial selection, so setting it does not fire
             // PageChanged. Listeners get one PageChanged below, with page 0 and the current page
