@@ -109,16 +109,13 @@ namespace Midazo.Config
         }
 
         #region UI
-        bool loaded;
         /// <summary>
-        /// Runs its setup on the first load only: a reload, as when a containing tab is shown
-        /// again, keeps the pages, the handlers and the page already chosen.
+        /// Runs its setup on the first load only, then detaches itself: a reload, as when a
+        /// containing tab is shown again, keeps the pages, the handlers and the page already chosen.
         /// </summary>
         private void UserControl_Loaded(object sender, RoutedEventArgs e)
         {
-            if (loaded)
-                return;
-            loaded = true;
+            this.Loaded -= UserControl_Loaded;
 
             tb_每页条数.Text = perPageCount.ToString();
             // Handlers are attached after the initial selection, so setting it does not fire
